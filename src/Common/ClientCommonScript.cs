@@ -1,0 +1,8 @@
+using CitizenFX.Core;
+
+namespace Pd.Fivem.Common.Client
+{
+    public abstract class ClientCommonScript : BaseScript
+    {
+    }
+}
